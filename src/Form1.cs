@@ -167,10 +167,10 @@ namespace RegeneratorBooster
                                 int intAddr = Int32.Parse(addr, System.Globalization.NumberStyles.HexNumber);
                                 if (intAddr >= startAddr)
                                 {
-                                    // The first address past startAddr + maxSize ends the whole
-                                    // scan, so lines after it are never read. maxAddr itself is
-                                    // still labelled.
-                                    if (intAddr > maxAddr)
+                                    // The first address past the block ends the whole scan, so
+                                    // lines after it are never read. maxAddr is the first address
+                                    // past the block and is not labelled.
+                                    if (intAddr >= maxAddr)
                                     {
                                         return;
                                     }
@@ -463,7 +463,8 @@ namespace RegeneratorBooster
             while (start < 0x10000)
             {
                 // Same backwards walk as the D019 store pass. ORA is labelled Enable and AND
-                // Disable, and the operand bits are decoded with the same D019 bit names.
+                // Disable, and the operand bits are decoded with the same D019 bit names; an AND
+                // operand is inverted first, so the bits it clears are the ones listed.
                 int idx = FindIndexInRAMOf(0x8d, 0x8e, 0x8c, 0x1a, 0xd0, start);
                 if (idx > 2)
                 {
@@ -487,7 +488,7 @@ namespace RegeneratorBooster
                                 minus += 2;
                                 break;
                             case 0x29:
-                                RegeneratorConfigHandler.AddDataToSideComments(addr, "Disable " + ParseD019_AOperand(data));
+                                RegeneratorConfigHandler.AddDataToSideComments(addr, "Disable " + ParseD019_AOperand((byte)~data));
                                 minus += 2;
                                 break;
                             default:
@@ -824,6 +825,7 @@ namespace RegeneratorBooster
         /// </summary>
         private void doAllVic_Click(object sender, EventArgs e)
         {
+            findD010_Click(sender, e);
             findD011_Click(sender, e);
             findD015_Click(sender, e);
             findD016_Click(sender, e);
@@ -974,7 +976,7 @@ namespace RegeneratorBooster
         /// </summary>
         private string CharRowMultiToString(int addr)
         {
-            string col1 = dataPreviewColour.Text;
+            string col1 = dataPreviewColour.Text + dataPreviewColour.Text;
             string mcol1 = dataPreviewMCol1.Text + dataPreviewMCol1.Text;
             string mcol2 = dataPreviewMCol2.Text + dataPreviewMCol2.Text;
             string rs = "";
@@ -1137,9 +1139,10 @@ namespace RegeneratorBooster
         }
 
         /// <summary>
-        /// Returns the start address of each contiguous match of data in RAM. After a partial
-        /// match, the scan resumes past the bytes already compared, so a match beginning inside
-        /// that span is not reported. The search block itself is contiguous, not 40-strided.
+        /// Returns the start address of each contiguous match of data in RAM. After each
+        /// candidate, the scan resumes one byte past its start, so a match beginning inside the
+        /// bytes already compared is still reported. The search block itself is contiguous, not
+        /// 40-strided.
         /// </summary>
         private ArrayList findByteArrayInRam(ref int start, int maxSize, byte[] data)
         {
@@ -1163,6 +1166,7 @@ namespace RegeneratorBooster
                         if (i == (maxSize - 1))
                             aL.Add(startOfArray);
                     }
+                    start = startOfArray;
                 }
                 ++start;
             }
@@ -1213,6 +1217,7 @@ namespace RegeneratorBooster
                         if (i == (maxSize - 1))
                             blockOutput.Text += String.Format("{0:X4}\r\n", startOfArray);
                     }
+                    start = startOfArray;
                 }
                 ++start;
             }
@@ -1695,9 +1700,9 @@ namespace RegeneratorBooster
             int bSize = endAddr - startAddr;
             int count = bSize / 8;
 
-            // Rows hold 16 characters, and only full rows are emitted. For example, 20 characters
-            // (160 bytes) give one row of 16.
-            int linesOf16 = count / 16;
+            // Rows hold 16 characters, and a last partial row is padded. For example, 20
+            // characters (160 bytes) give a row of 16 and a row of 4.
+            int linesOf16 = (count + 15) / 16;
 
             int totalRendered = 0;
             int subCount = 0;
@@ -2143,8 +2148,9 @@ namespace RegeneratorBooster
             }
             if (sprSetColNumEnable.Checked)
             {
-                // The colour box is written as COL, except for index 3, where it becomes MONOC.
-                if (mode < 3)
+                // The colour box is written as COL, except for the alternating modes (index 2 and
+                // 3), where it becomes MONOC.
+                if (mode < 2)
                 {
                     html += ":COL=" + sprSetColNum.Value;
                 }

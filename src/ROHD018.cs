@@ -57,9 +57,9 @@ namespace RegeneratorBooster
 
          private string ParseD018Operand(byte param)
          {
-             // Bits 0-2 pick a 2 KB step and bits 4-7 a 1 KB step. For example 0x15 gives Char
-             // 0x2800 (5*0x800) and Screen 0x0400 (1*0x400).
-             int addrChars = (param & 0x07) * 0x0800;
+             // Bits 1-3 pick a 2 KB step and bits 4-7 a 1 KB step. For example 0x15 gives Char
+             // 0x1000 (2*0x800) and Screen 0x0400 (1*0x400).
+             int addrChars = ((param & 0x0E) >> 1) * 0x0800;
              int addrScreen = ((param & 0xF0) >>4 )* 0x0400;
 
 

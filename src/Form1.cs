@@ -239,7 +239,7 @@ namespace RegeneratorBooster
 
         private int FindIndexInRAMOf(byte a, byte b, byte c, int start)
         {
-            for (int i = start; i < 0x10000; i++)
+            for (int i = start; i + 2 < 0x10000; i++)
             {
                 if (RAM[i] == a && RAM[i + 1] == b && RAM[i + 2] == c)
                 {
@@ -250,7 +250,7 @@ namespace RegeneratorBooster
         }
         private int FindIndexInRAMOf(byte a, byte x, byte y, byte b, byte c, int start)
         {
-            for (int i = start; i < 0x10000; i++)
+            for (int i = start; i + 2 < 0x10000; i++)
             {
                 if ((RAM[i] == a || RAM[i] == x || RAM[i] == y) && (RAM[i + 1] == b && RAM[i + 2] == c))
                 {
@@ -261,7 +261,7 @@ namespace RegeneratorBooster
         }
         private int FindIndexInRAMOf(byte a, byte b, int start)
         {
-            for (int i = start; i < 0x10000; i++)
+            for (int i = start; i + 1 < 0x10000; i++)
             {
                 if (RAM[i] == a && RAM[i + 1] == b)
                 {

@@ -31,7 +31,7 @@ namespace RegeneratorBooster
 
                 case 0x29: // AND #
                     // The operand is inverted so that the bits the AND clears are the ones listed;
-                    // for example AND #$EF clears only 0x10, giving "Blank Screen".
+                    // for example AND #$EF clears only 0x10, giving "Display Enable".
                     RegeneratorConfigHandler.AddDataToSideComments(addrStr, "Clear " + ParseD011Operand((byte)~param));
                     opcodeWindback += 2;
                     break;
@@ -61,7 +61,7 @@ namespace RegeneratorBooster
                 string retStr = "";
              
                 // Each set flag adds a name followed by a comma. The low three bits are always
-                // printed as the scroll value, so 0x1B gives "Blank Screen,25 Rows,Y Scroll 3".
+                // printed as the scroll value, so 0x1B gives "Display Enable,25 Rows,Y Scroll 3".
                 if((param & 0x80) == 0x80)
                     retStr += "D012 MSB,";
 
@@ -75,7 +75,7 @@ namespace RegeneratorBooster
                     retStr += "Bitmap Mode,";
             
                 if ((param & 0x10) == 0x10)
-                    retStr += "Blank Screen,";
+                    retStr += "Display Enable,";
           
 
 

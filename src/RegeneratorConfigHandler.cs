@@ -58,6 +58,8 @@ namespace RegeneratorBooster
             // code start value. An empty section between two headers is dropped too, which moves
             // the following sections down by one.
             strSections = strAll.Split(sections, StringSplitOptions.RemoveEmptyEntries);
+            // A section the file leaves out is empty, not the value of the file loaded before.
+            codeStart = codeEnd = dataBtyes = dataText = blankLines = removedBytes = hilo = "";
             if(strSections.Length >0)
                 codeStart   = strSections[0].Trim();
             if(strSections.Length >1)
@@ -148,7 +150,7 @@ namespace RegeneratorBooster
 
         /// <summary>
         /// Needs loadConfig to have run first: every string field is read for Length and would
-        /// throw if null, for example when the file had fewer sections.
+        /// throw if null.
         /// </summary>
         static public void saveConfig()
         {

@@ -66,6 +66,14 @@ namespace Security.Tests
                 h.Press("button1", path);
                 h.Click("saveConfiq");
                 Assert.Equal(Harness.Config("1000 first\n2000 second\n", "0900 start\nC000 loop\n"), File.ReadAllText(path));
+
+                // A second project without the last sections keeps none of the first one's values.
+                File.WriteAllText(path, config.Replace(":DISABLED HILO LABELS\n", ":DISABLED HILO LABELS\n0400-0500\n"));
+                h.Press("button1", path);
+                string second = h.Write("second.txt", Harness.Config().Substring(0, Harness.Config().IndexOf(":DISABLED")));
+                h.Press("button1", second);
+                h.Click("saveConfiq");
+                Assert.Equal(Harness.Config(), File.ReadAllText(second));
             }
         }
 

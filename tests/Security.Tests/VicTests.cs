@@ -16,13 +16,14 @@ namespace Security.Tests
                 0xAD, 0x11, 0xD0, 0x29, 0xEF, 0x8D, 0x11, 0xD0, // 1005 LDA $D011 / 1008 AND #$EF / STA $D011
                 0xA2, 0x1F, 0x8E, 0x16, 0xD0,               // 100D LDX #$1F / STX $D016
                 0xA9, 0x15, 0x8D, 0x18, 0xD0);              // 1012 LDA #$15 / STA $D018
+            ram[0xFFFF] = 0x8D;                             // a store opcode in the last byte
             using (var h = new Harness(ram))
             {
                 h.Click("findD011");
                 h.Click("findD016");
                 h.Click("findD018");
-                Assert.Equal("Set Blank Screen,25 Rows,Y Scroll 3", Harness.SideComment("1000"));
-                Assert.Equal("Clear Blank Screen,Y Scroll 0", Harness.SideComment("1008"));
+                Assert.Equal("Set Display Enable,25 Rows,Y Scroll 3", Harness.SideComment("1000"));
+                Assert.Equal("Clear Display Enable,Y Scroll 0", Harness.SideComment("1008"));
                 Assert.Null(Harness.SideComment("1005"));
                 Assert.Equal("Set Multi Col Mode,40 cols,X Scroll 7", Harness.SideComment("100D"));
                 Assert.Equal("Set Screen :0400 Char :1000", Harness.SideComment("1012"));
@@ -54,6 +55,7 @@ namespace Security.Tests
             byte[] ram = Harness.Ram(0x1000,
                 0xA9, 0x05, 0x8D, 0x15, 0xD0,  // 1000 LDA #$05 / STA $D015
                 0xA2, 0xFF, 0x8D, 0x15, 0xD0); // 1005 LDX #$FF / STA $D015: the load is not the stored one
+            ram[0xFFFF] = 0x8D;
             using (var h = new Harness(ram))
             {
                 h.Click("findD015");
@@ -75,7 +77,9 @@ namespace Security.Tests
         [Fact]
         public void ZeroPageOneLookupNamesTheMemoryLayout()
         {
-            using (var h = new Harness(Harness.Ram(0x1000, 0xA9, 0x35, 0x85, 0x01, 0xA5, 0x02, 0x85, 0x01)))
+            byte[] ram = Harness.Ram(0x1000, 0xA9, 0x35, 0x85, 0x01, 0xA5, 0x02, 0x85, 0x01);
+            ram[0xFFFF] = 0x85;
+            using (var h = new Harness(ram))
             {
                 h.Click("find01");
                 Assert.Equal("Set Just IO", Harness.SideComment("1000"));
@@ -104,7 +108,7 @@ namespace Security.Tests
             {
                 h.Set("specialCommentAddr", "2000");
                 h.Click("doD011Special");
-                Assert.Equal("Set Blank Screen,Y Scroll 5", Harness.SideComment("2000"));
+                Assert.Equal("Set Display Enable,Y Scroll 5", Harness.SideComment("2000"));
                 h.Click("specialD016");
                 Assert.Equal("Set Multi Col Mode,X Scroll 5", Harness.SideComment("2000"));
                 h.Click("specialD018");

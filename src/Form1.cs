@@ -279,13 +279,13 @@ namespace RegeneratorBooster
         /// </summary>
         private void findXXXX_AXY(ref IRegisterOpcodeHandler ROH, int address)
         {
-            // Little-endian split of the target. For 0xD011, A = 0x11 (low) and X = 0xD0 (high).
-            byte A = (byte)(address & 0xff);
-            byte X = (byte)(address >> 8);
+            // Little-endian split of the target. For 0xD011, lo = 0x11 and hi = 0xD0.
+            byte lo = (byte)(address & 0xff);
+            byte hi = (byte)(address >> 8);
             int start = 0;
             while (start < 0x10000)
             {
-                int idx = FindIndexInRAMOf(0x8d, 0x8e, 0x8c, A, X, start);
+                int idx = FindIndexInRAMOf(0x8d, 0x8e, 0x8c, lo, hi, start);
                 // Only matches at index 3 or above are used, so idx - minus never falls below zero
                 // on the first step. A return of -1 (no match) also lands in the else branch.
                 if (idx > 2)
@@ -567,8 +567,8 @@ namespace RegeneratorBooster
 
         private void HandleBinaryCommentCaseWord(int addr)
         {
-            byte A = (byte)(addr & 0xff);
-            byte X = (byte)(addr >> 8);
+            byte lo = (byte)(addr & 0xff);
+            byte hi = (byte)(addr >> 8);
             // opcodes[i] and stas[i] are paired by index: LDY with STY, LDX with STX, LDA with
             // STA. A store is commented only when the matching immediate load sits directly before
             // it.
@@ -581,7 +581,7 @@ namespace RegeneratorBooster
                 while (start < 0x10000)
                 {
                     // Three-byte pattern: store opcode, operand low byte, operand high byte.
-                    int idx = FindIndexInRAMOf(stas[i], A, X, start);
+                    int idx = FindIndexInRAMOf(stas[i], lo, hi, start);
                     if (idx > 2)
                     {
                         byte opcode = RAM[(idx - 2)];
@@ -604,8 +604,8 @@ namespace RegeneratorBooster
         }
         private void HandleColourCommentCaseWord(int addr)
         {
-            byte A = (byte)(addr & 0xff);
-            byte X = (byte)(addr >> 8);
+            byte lo = (byte)(addr & 0xff);
+            byte hi = (byte)(addr >> 8);
             // Same pairing as the binary variant: load opcode i must precede store opcode i.
             byte[] opcodes = { 0xa0, 0xa2, 0xa9 };
             byte[] stas = { 0x8c, 0x8e, 0x8d };
@@ -615,7 +615,7 @@ namespace RegeneratorBooster
                 int start = 0;
                 while (start < 0x10000)
                 {
-                    int idx = FindIndexInRAMOf(stas[i], A, X, start);
+                    int idx = FindIndexInRAMOf(stas[i], lo, hi, start);
                     if (idx > 2)
                     {
                         byte opcode = RAM[(idx - 2)];

@@ -946,16 +946,16 @@ namespace RegeneratorBooster
                 {
                     // Only the top two bits are kept. The byte is then shifted left by two to
                     // bring the next pair up.
-                    int xor = data & 0xc0;
-                    if (xor == 0xc0)
+                    int pair = data & 0xc0;
+                    if (pair == 0xc0)
                     {
                         rs += col1;
                     }
-                    else if (xor == 0x80)
+                    else if (pair == 0x80)
                     {
                         rs += mcol2;
                     }
-                    else if (xor == 0x40)
+                    else if (pair == 0x40)
                     {
                         rs += mcol1;
                     }
@@ -985,16 +985,16 @@ namespace RegeneratorBooster
 
             for (int j = 0; j < 4; j++)
             {
-                int xor = data & 0xc0;
-                if (xor == 0xc0)
+                int pair = data & 0xc0;
+                if (pair == 0xc0)
                 {
                     rs += col1;
                 }
-                else if (xor == 0x80)
+                else if (pair == 0x80)
                 {
                     rs += mcol2;
                 }
-                else if (xor == 0x40)
+                else if (pair == 0x40)
                 {
                     rs += mcol1;
                 }
@@ -1062,7 +1062,7 @@ namespace RegeneratorBooster
             for (int lno = 0; lno < 21; lno++)
             {
                 // Four upper-case hex digits, the address form used by the config handler calls.
-                string label = String.Format("{0,4:X4}", startAddr);
+                string addr = String.Format("{0,4:X4}", startAddr);
 
                 string line;
                 if (dataMultiColour.Checked)
@@ -1074,8 +1074,8 @@ namespace RegeneratorBooster
                     line = SprRowMonoToString(startAddr);
                 }
 
-                RegeneratorConfigHandler.AddDataToSideComments(label, line);
-                RegeneratorConfigHandler.AddDataToUserLabels(label, String.Format("{0:s}_Line{1:d2}", dataLabelBase.Text, lno));
+                RegeneratorConfigHandler.AddDataToSideComments(addr, line);
+                RegeneratorConfigHandler.AddDataToUserLabels(addr, String.Format("{0:s}_Line{1:d2}", dataLabelBase.Text, lno));
 
                 startAddr += 3;
             }
@@ -1093,7 +1093,7 @@ namespace RegeneratorBooster
             // _Line07.
             for (int lno = 0; lno < 8; lno++)
             {
-                string label = String.Format("{0,4:X4}", startAddr);
+                string addr = String.Format("{0,4:X4}", startAddr);
 
                 string line;
                 if (dataMultiColour.Checked)
@@ -1105,8 +1105,8 @@ namespace RegeneratorBooster
                     line = CharRowMonoToString(startAddr);
                 }
 
-                RegeneratorConfigHandler.AddDataToSideComments(label, line);
-                RegeneratorConfigHandler.AddDataToUserLabels(label, String.Format("{0:s}_Line{1:d2}", dataLabelBase.Text, lno));
+                RegeneratorConfigHandler.AddDataToSideComments(addr, line);
+                RegeneratorConfigHandler.AddDataToUserLabels(addr, String.Format("{0:s}_Line{1:d2}", dataLabelBase.Text, lno));
 
                 startAddr += 1;
             }
@@ -1280,10 +1280,10 @@ namespace RegeneratorBooster
 
         private void HTMLExport_Click(object sender, EventArgs e)
         {
-            SaveFileDialog openFileDialog1 = new SaveFileDialog();
-            openFileDialog1.Title = "Choose file to export html";
+            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+            saveFileDialog1.Title = "Choose file to export html";
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 String htmlOut = "<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\n"+
                     "<html xmlns=\"http://www.w3.org/1999/xhtml\">\n" +
@@ -1326,8 +1326,8 @@ namespace RegeneratorBooster
 
                         if (ls >= 0)
                         {
-                            AddrString imp = (AddrString)RegeneratorConfigHandler.userLables[ls];
-                            htmlOut += imp.extra;
+                            AddrString label = (AddrString)RegeneratorConfigHandler.userLables[ls];
+                            htmlOut += label.extra;
                         }
                         else
                         {
@@ -1498,7 +1498,7 @@ namespace RegeneratorBooster
 
                 htmlOut += "</body>\n</html>";
 
-                File.WriteAllText(openFileDialog1.FileName, htmlOut);
+                File.WriteAllText(saveFileDialog1.FileName, htmlOut);
             }
         }
 
@@ -1603,8 +1603,8 @@ namespace RegeneratorBooster
 
             if (ls >= 0)
             {
-                AddrString imp = (AddrString)RegeneratorConfigHandler.userLables[ls];
-                htmlOut += imp.extra;
+                AddrString label = (AddrString)RegeneratorConfigHandler.userLables[ls];
+                htmlOut += label.extra;
             }
             else
             {

@@ -238,8 +238,8 @@ namespace RegeneratorBooster
                 // IndexOf uses the same address-only Equals, so this finds the stored object and
                 // changes it in place.
                 int n = userLables.IndexOf(addrStr);
-                AddrString addrStrSorted = (AddrString)userLables[n];
-                addrStrSorted.extra = addrStr.extra;
+                AddrString storedAddrStr = (AddrString)userLables[n];
+                storedAddrStr.extra = addrStr.extra;
             }
         }
         static public void AddDataToSideComments(string addr, string extra)
@@ -254,8 +254,8 @@ namespace RegeneratorBooster
             else
             {
                 int n = sideComments.IndexOf(addrStr);
-                AddrString addrStrSorted = (AddrString)sideComments[n];
-                addrStrSorted.extra = addrStr.extra;
+                AddrString storedAddrStr = (AddrString)sideComments[n];
+                storedAddrStr.extra = addrStr.extra;
             }
         }        
 
@@ -272,8 +272,8 @@ namespace RegeneratorBooster
             else
             {
                 int n = fullComments.IndexOf(addrStr);
-                AddrString addrStrSorted = (AddrString)fullComments[n];
-                addrStrSorted.extra = addrStr.extra;
+                AddrString storedAddrStr = (AddrString)fullComments[n];
+                storedAddrStr.extra = addrStr.extra;
             }
         }        
     }

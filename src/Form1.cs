@@ -1739,10 +1739,10 @@ namespace RegeneratorBooster
 
         public string RenderCharAt(int addr, int x, int y, bool multi)
         {
-            // The row renderers take the vertical coordinate first. xc therefore carries the y
-            // position, stepping one pixel height per character line.
-            int xc = y;
-            int yc = x;
+            // The row renderers take the vertical coordinate first; yc steps one pixel height per
+            // character line.
+            int yc = y;
+            int xc = x;
 
             // A character is 8 by 8 pixels, scaled by m_PixelSize.
             string rs = string.Format("<svg width=\"{0:d}\" height=\"{1:d}\"  shape-rendering=\"crispEdges\">\n", 8 * (m_PixelSize),
@@ -1752,13 +1752,13 @@ namespace RegeneratorBooster
                 byte d = RAM[addr + sprLine];
                 if (multi)
                 {
-                    rs += RenderLineMulti(xc, d, yc);
+                    rs += RenderLineMulti(yc, d, xc);
                 }
                 else
                 {
-                    rs += RenderLineMono(xc, d, yc);
+                    rs += RenderLineMono(yc, d, xc);
                 }
-                xc += (m_PixelSize);
+                yc += (m_PixelSize);
             }
             rs += "</svg>\n";
             return rs;

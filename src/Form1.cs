@@ -160,11 +160,10 @@ namespace RegeneratorBooster
                         if (line.StartsWith("b") || line.StartsWith("f") || line.StartsWith("a"))
                         {
                             string addr = line.Substring(1, 4);
-                            int tmp;
+                            int intAddr;
                             if (Int32.TryParse(addr, System.Globalization.NumberStyles.HexNumber, null,
-                                out tmp))
+                                out intAddr))
                             {
-                                int intAddr = Int32.Parse(addr, System.Globalization.NumberStyles.HexNumber);
                                 if (intAddr >= startAddr)
                                 {
                                     // The first address past the block ends the whole scan, so

@@ -583,7 +583,7 @@ namespace RegeneratorBooster
                     int idx = FindIndexInRAMOf(stas[i], lo, hi, start);
                     if (idx > 2)
                     {
-                        byte opcode = RAM[(idx - 2)];
+                        byte opcode = RAM[idx - 2];
                         if (opcode == opcodes[i])
                         {
                             string addr2 = (idx - 2).ToString("X4");
@@ -617,7 +617,7 @@ namespace RegeneratorBooster
                     int idx = FindIndexInRAMOf(stas[i], lo, hi, start);
                     if (idx > 2)
                     {
-                        byte opcode = RAM[(idx - 2)];
+                        byte opcode = RAM[idx - 2];
                         if (opcode == opcodes[i])
                         {
                             string addr2 = (idx - 2).ToString("X4");
@@ -888,7 +888,7 @@ namespace RegeneratorBooster
 
                 for (int j = 0; j < 8; j++)
                 {
-                    if ((data & (0x80)) == 0x80)
+                    if ((data & 0x80) == 0x80)
                     {
                         rs += col1;
                     }
@@ -912,7 +912,7 @@ namespace RegeneratorBooster
 
             for (int j = 0; j < 8; j++)
             {
-                if ((data & (0x80)) == 0x80)
+                if ((data & 0x80) == 0x80)
                 {
                     rs += col1;
                 }
@@ -1178,7 +1178,7 @@ namespace RegeneratorBooster
             // 4400 give 4428.
             int start = Int32.Parse(blockScreen.Text, System.Globalization.NumberStyles.HexNumber);
             start += ((int)blocksScreenYOffset.Value) * 40;
-            start += (int)(blocksScreenXOffset.Value);
+            start += (int)blocksScreenXOffset.Value;
 
             int sx = (int)blockXSize.Value;
             int sy = (int)blockYSize.Value;
@@ -1265,7 +1265,7 @@ namespace RegeneratorBooster
                     // output stays at FFFF-0000.
                     if (aL[y, x].Count == 1)
                     {
-                        int addr = (int)(aL[y, x][0]);
+                        int addr = (int)aL[y, x][0];
                         if (addr > highest)
                             highest = addr;
                         if (addr < lowest)
@@ -1744,8 +1744,8 @@ namespace RegeneratorBooster
             int xc = x;
 
             // A character is 8 by 8 pixels, scaled by m_PixelSize.
-            string rs = string.Format("<svg width=\"{0:d}\" height=\"{1:d}\"  shape-rendering=\"crispEdges\">\n", 8 * (m_PixelSize),
-                8 * (m_PixelSize));
+            string rs = string.Format("<svg width=\"{0:d}\" height=\"{1:d}\"  shape-rendering=\"crispEdges\">\n", 8 * m_PixelSize,
+                8 * m_PixelSize);
             for (int sprLine = 0; sprLine < 8; ++sprLine)
             {
                 byte d = RAM[addr + sprLine];
@@ -1757,7 +1757,7 @@ namespace RegeneratorBooster
                 {
                     rs += RenderLineMono(yc, d, xc);
                 }
-                yc += (m_PixelSize);
+                yc += m_PixelSize;
             }
             rs += "</svg>\n";
             return rs;
@@ -1807,7 +1807,7 @@ namespace RegeneratorBooster
                 // The first bit only seeds the run; comparisons start at the second bit.
                 if (i > 0)
                 {
-                    int thisBit = (data & (0x80));
+                    int thisBit = (data & 0x80);
                     if (thisBit == lastBit)
                     {
                         ++numPixels;
@@ -1819,11 +1819,11 @@ namespace RegeneratorBooster
                             rs += string.Format("<rect x=\"{0:d}\" y=\"{1:d}\" width=\"{2:d}\" height=\"{3:d}\" style=\"fill:",
                                 xc2,
                                 y,
-                                ((m_PixelSize)) * numPixels, (m_PixelSize));
+                                m_PixelSize * numPixels, m_PixelSize);
                             rs += col;
                             rs += ";\" />";
                         }
-                        xc2 += (m_PixelSize) * numPixels;
+                        xc2 += m_PixelSize * numPixels;
                         numPixels = 1;
                         lastBit = thisBit;
                     }
@@ -1833,7 +1833,7 @@ namespace RegeneratorBooster
                         rs += string.Format("<rect x=\"{0:d}\" y=\"{1:d}\" width=\"{2:d}\" height=\"{3:d}\" style=\"fill:",
                             xc2,
                             y,
-                            (m_PixelSize) * numPixels, (m_PixelSize));
+                            m_PixelSize * numPixels, m_PixelSize);
                         rs += col;
                         rs += ";\" />";
                     }
@@ -1910,12 +1910,12 @@ namespace RegeneratorBooster
                             rs += string.Format("<rect x=\"{0:d}\" y=\"{1:d}\" width=\"{2:d}\" height=\"{3:d}\" style=\"fill:",
                                 xc2,
                                 y,
-                                ((m_PixelSize) * 2) * numPixels, (m_PixelSize));
+                                (m_PixelSize * 2) * numPixels, m_PixelSize);
                             rs += last_col;
                             rs += ";\" />";
                         }
                         // Each multicolour pixel is two hires pixels wide.
-                        xc2 += ((m_PixelSize * 2)) * numPixels;
+                        xc2 += (m_PixelSize * 2) * numPixels;
                         numPixels = 1;
                         last_col = this_col;
                     }
@@ -1923,18 +1923,18 @@ namespace RegeneratorBooster
                     {
                         ++numPixels;
                     }
-                    if ((i == 3))
+                    if (i == 3)
                     {
                         if (last_col != null)
                         {
                             rs += string.Format("<rect x=\"{0:d}\" y=\"{1:d}\" width=\"{2:d}\" height=\"{3:d}\" style=\"fill:",
                                 xc2,
                                 y,
-                                ((m_PixelSize * 2)) * numPixels, (m_PixelSize));
+                                (m_PixelSize * 2) * numPixels, m_PixelSize);
                             rs += last_col;
                             rs += ";\" />";
                         }
-                        xc2 += ((m_PixelSize * 2)) * numPixels;
+                        xc2 += (m_PixelSize * 2) * numPixels;
                         numPixels = 1;
                         last_col = this_col;
                     }
@@ -1988,11 +1988,11 @@ namespace RegeneratorBooster
                             rs += string.Format("<rect x=\"{0:d}\" y=\"{1:d}\" width=\"{2:d}\" height=\"{3:d}\" style=\"fill:",
                                 xc2,
                                 y,
-                                ((m_PixelSize) * 2) * numPixels, (m_PixelSize));
+                                (m_PixelSize * 2) * numPixels, m_PixelSize);
                             rs += last_col;
                             rs += ";\" />";
                         }
-                        xc2 += ((m_PixelSize * 2)) * numPixels;
+                        xc2 += (m_PixelSize * 2) * numPixels;
                         numPixels = 1;
                         last_col = this_col;
                     }
@@ -2000,18 +2000,18 @@ namespace RegeneratorBooster
                     {
                         ++numPixels;
                     }
-                    if ((i == 3))
+                    if (i == 3)
                     {
                         if (last_col != null)
                         {
                             rs += string.Format("<rect x=\"{0:d}\" y=\"{1:d}\" width=\"{2:d}\" height=\"{3:d}\" style=\"fill:",
                                 xc2,
                                 y,
-                                ((m_PixelSize * 2)) * numPixels, (m_PixelSize));
+                                (m_PixelSize * 2) * numPixels, m_PixelSize);
                             rs += last_col;
                             rs += ";\" />";
                         }
-                        xc2 += ((m_PixelSize * 2)) * numPixels;
+                        xc2 += (m_PixelSize * 2) * numPixels;
                         numPixels = 1;
                         last_col = this_col;
                     }
@@ -2030,14 +2030,14 @@ namespace RegeneratorBooster
         public string RenderMonoSprite(int x, int y, int memOffset)
         {
             // 24 by 21 pixels. Each of the 21 rows is 3 bytes drawn at 8-pixel steps.
-            string rs = string.Format("<svg width=\"{0:d}\" height=\"{1:d}\" shape-rendering=\"crispEdges\">\n", 24 * (m_PixelSize),
-                21 * (m_PixelSize));
+            string rs = string.Format("<svg width=\"{0:d}\" height=\"{1:d}\" shape-rendering=\"crispEdges\">\n", 24 * m_PixelSize,
+                21 * m_PixelSize);
             for (int i = 0; i < 21; i++)
             {
                 for (int j = 0; j < 3; j++)
                 {
                     // Row i starts at memOffset + 3*i, so a sprite covers 63 bytes.
-                    rs += RenderLineMono(y + (i * (m_PixelSize)), RAM[memOffset + (i * 3) + j], x + (j * ((m_PixelSize)) * 8));
+                    rs += RenderLineMono(y + (i * m_PixelSize), RAM[memOffset + (i * 3) + j], x + (j * m_PixelSize * 8));
                 }
                 rs += "\n";
             }
@@ -2047,13 +2047,13 @@ namespace RegeneratorBooster
 
         public string RenderMultiSprite(int x, int y, int memOffset)
         {
-            string rs = string.Format("<svg width=\"{0:d}\" height=\"{1:d}\" shape-rendering=\"crispEdges\">\n", 24 * (m_PixelSize),
-        21 * (m_PixelSize));
+            string rs = string.Format("<svg width=\"{0:d}\" height=\"{1:d}\" shape-rendering=\"crispEdges\">\n", 24 * m_PixelSize,
+        21 * m_PixelSize);
             for (int i = 0; i < 21; i++)
             {
                 for (int j = 0; j < 3; j++)
                 {
-                    rs += RenderLineMultiSpr(y + (i * (m_PixelSize)), RAM[memOffset + (i * 3) + j], x + (j * ((m_PixelSize)) * 8));
+                    rs += RenderLineMultiSpr(y + (i * m_PixelSize), RAM[memOffset + (i * 3) + j], x + (j * m_PixelSize * 8));
                 }
                 rs += "\n";
             }
